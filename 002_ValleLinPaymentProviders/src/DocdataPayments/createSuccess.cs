@@ -1,0 +1,51 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ValleLin.PaymentProviders.DocdataPayments {
+	
+	[Serializable()]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+	[GeneratedCode("svcutil", "4.0.30319.1")]
+	[XmlType(Namespace="http://www.docdatapayments.com/services/paymentservice/1_0/")]
+	public class createSuccess {
+		private success successField;
+
+		private string keyField;
+
+		private paymentResponse paymentResponseField;
+
+		[XmlElement(Order=0)]
+		public success success {
+			get {
+				return this.successField;
+			}
+			set {
+				this.successField = value;
+			}
+		}
+
+		[XmlElement(Order=1)]
+		public string key {
+			get {
+				return this.keyField;
+			}
+			set {
+				this.keyField = value;
+			}
+		}
+
+		[XmlElement(Order=2)]
+		public paymentResponse paymentResponse {
+			get {
+				return this.paymentResponseField;
+			}
+			set {
+				this.paymentResponseField = value;
+			}
+		}
+	}
+}

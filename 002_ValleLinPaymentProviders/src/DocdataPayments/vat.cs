@@ -1,0 +1,39 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ValleLin.PaymentProviders.DocdataPayments {
+	
+	[Serializable()]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+	[GeneratedCode("svcutil", "4.0.30319.1")]
+	[XmlType(Namespace="http://www.docdatapayments.com/services/paymentservice/1_0/")]
+	public class vat {
+		private amount amountField;
+
+		private decimal rateField;
+
+		[XmlElement(Order=0)]
+		public amount amount {
+			get {
+				return this.amountField;
+			}
+			set {
+				this.amountField = value;
+			}
+		}
+
+		[XmlAttribute()]
+		public decimal rate {
+			get {
+				return this.rateField;
+			}
+			set {
+				this.rateField = value;
+			}
+		}
+	}
+}
