@@ -9,6 +9,7 @@ using ValleLin.Api.Models;
 using ValleLin.Api.Services;
 using ValleLin.Api.Web.Models;
 using ValleLin.Api.Web.PaymentProviders;
+using ValleLin.PaymentProviders.DocdataPayments;
 
 namespace ValleLin.PaymentProviders.Classic
 {

@@ -11,6 +11,7 @@ namespace ValleLin.PaymentProviders.DocdataPayments {
 	[DesignerCategory("code")]
 	[GeneratedCode("svcutil", "4.0.30319.1")]
 	[XmlType(AnonymousType=true, Namespace="http://www.docdatapayments.com/services/paymentservice/1_0/")]
+	[XmlRoot(Namespace="http://www.docdatapayments.com/services/paymentservice/1_0/", IsNullable=false)]
 	public class createResponse {
 		private createError createErrorField;
 

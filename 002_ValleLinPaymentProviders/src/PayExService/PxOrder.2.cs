@@ -8,6 +8,26 @@ namespace ValleLin.PaymentProviders.PayExService {
     
     public partial class PxOrder : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private AuthorizeGCCompletedEventHandler ji;
+
+        private SaleGCCompletedEventHandler jj;
+
+        private GetTransactionDetails2CompletedEventHandler jk;
+
+        private GetTransactionDetailsCompletedEventHandler jl;
+
+        private TransactionCheck2CompletedEventHandler jm;
+
+        private AuthorizeInvoiceCompletedEventHandler jn;
+
+        private AuthorizeInvoiceLedgerCompletedEventHandler jo;
+
+        private PurchaseInvoicePrivateCompletedEventHandler jp;
+
+        private PurchaseInvoiceCorporateCompletedEventHandler jq;
+
+        private PurchaseFinancingCompletedEventHandler jr;
+
         /// <summary>
         /// Subscriptions are kept in ji rather than in a field-like event, so add and remove go
         /// straight through. Removing a handler that was never added leaves the list unchanged.
@@ -168,13 +188,13 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// Those flags are passed on unchanged so the handler decides.
         /// </summary>
         private void OnInitialize8OperationCompleted(object arg) {
-            // If gr is null, nothing happens and the completed result is dropped silently. Attach
+            // If Initialize8Completed is null, nothing happens and the completed result is dropped silently. Attach
             // handlers before starting the call.
-            if ((this.gr != null)) {
+            if ((this.Initialize8Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // userState goes back unchanged, so a caller running several Initialize8 calls at
                 // once can match each result to its request.
-                this.gr(this, new Initialize8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Initialize8Completed(this, new Initialize8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,13 +271,13 @@ namespace ValleLin.PaymentProviders.PayExService {
         }
         
         /// <summary>
-        /// If gs is null, the result is discarded. Error and Cancelled are passed through, not
+        /// If InitializeCompleted is null, the result is discarded. Error and Cancelled are passed through, not
         /// thrown here.
         /// </summary>
         private void OnInitializeOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.InitializeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new InitializeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InitializeCompleted(this, new InitializeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,12 +339,12 @@ namespace ValleLin.PaymentProviders.PayExService {
         }
         
         /// <summary>
-        /// If gt is null, the outcome is dropped.
+        /// If Initialize3Completed is null, the outcome is dropped.
         /// </summary>
         private void OnInitialize3OperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.Initialize3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new Initialize3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Initialize3Completed(this, new Initialize3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,12 +408,12 @@ namespace ValleLin.PaymentProviders.PayExService {
         }
         
         /// <summary>
-        /// If gv is null, the outcome is dropped. Error and Cancelled pass through unchanged.
+        /// If Initialize4Completed is null, the outcome is dropped. Error and Cancelled pass through unchanged.
         /// </summary>
         private void OnInitialize4OperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.Initialize4Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new Initialize4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Initialize4Completed(this, new Initialize4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,12 +478,12 @@ namespace ValleLin.PaymentProviders.PayExService {
         }
         
         /// <summary>
-        /// If gw is null, the outcome is dropped.
+        /// If Initialize5Completed is null, the outcome is dropped.
         /// </summary>
         private void OnInitialize5OperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.Initialize5Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new Initialize5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Initialize5Completed(this, new Initialize5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,12 +549,12 @@ namespace ValleLin.PaymentProviders.PayExService {
         }
         
         /// <summary>
-        /// If gx is null, the outcome is dropped.
+        /// If Initialize6Completed is null, the outcome is dropped.
         /// </summary>
         private void OnInitialize6OperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.Initialize6Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new Initialize6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Initialize6Completed(this, new Initialize6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,12 +622,12 @@ namespace ValleLin.PaymentProviders.PayExService {
         }
         
         /// <summary>
-        /// If gy is null, the outcome is dropped.
+        /// If Initialize7Completed is null, the outcome is dropped.
         /// </summary>
         private void OnInitialize7OperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.Initialize7Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new Initialize7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Initialize7Completed(this, new Initialize7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

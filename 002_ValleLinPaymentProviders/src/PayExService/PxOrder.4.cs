@@ -5,11 +5,6 @@ namespace ValleLin.PaymentProviders.PayExService {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PxOrderSoap", Namespace="http://external.payex.com/PxOrder/")]
     public partial class PxOrder : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -87,15 +87,15 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// was cancelled.
         /// </summary>
         private void OnSaleInvoiceOperationCompleted(object arg) {
-            // When iy is null, the result is discarded, and so is any error or cancellation.
+            // When SaleInvoiceCompleted is null, the result is discarded, and so is any error or cancellation.
             // Nothing is rethrown to the caller.
-            if ((this.iy != null)) {
+            if ((this.SaleInvoiceCompleted != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the cast holds.
                 // Results is null when Error is set.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied through unchanged, so the handler must
                 // check Error before it reads the result.
-                this.iy(this, new SaleInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaleInvoiceCompleted(this, new SaleInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,12 +175,12 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// Completion for SaleInvoice2Async is posted through the captured synchronization context.
         /// </summary>
         private void OnSaleInvoice2OperationCompleted(object arg) {
-            // When iz is null, the outcome, including any error, is dropped silently.
-            if ((this.iz != null)) {
+            // When SaleInvoice2Completed is null, the outcome, including any error, is dropped silently.
+            if ((this.SaleInvoice2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives Error and Cancelled unchanged and should inspect them
                 // before it uses the result.
-                this.iz(this, new SaleInvoice2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaleInvoice2Completed(this, new SaleInvoice2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,11 +260,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// This runs on the captured context after SaleInvoiceLedgerAsync finishes.
         /// </summary>
         private void OnSaleInvoiceLedgerOperationCompleted(object arg) {
-            // When jb is null, results and errors from the call are discarded.
-            if ((this.jb != null)) {
+            // When SaleInvoiceLedgerCompleted is null, results and errors from the call are discarded.
+            if ((this.SaleInvoiceLedgerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and cancel state are passed through, so the handler must check them.
-                this.jb(this, new SaleInvoiceLedgerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaleInvoiceLedgerCompleted(this, new SaleInvoiceLedgerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,11 +344,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// Completion for AddLoanAsync is marshalled to the captured synchronization context.
         /// </summary>
         private void OnAddLoanOperationCompleted(object arg) {
-            // When jc is null, the outcome is dropped without notice.
-            if ((this.jc != null)) {
+            // When AddLoanCompleted is null, the outcome is dropped without notice.
+            if ((this.AddLoanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler must test Error and Cancelled before it reads the reply.
-                this.jc(this, new AddLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddLoanCompleted(this, new AddLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,11 +395,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// This runs on the captured context when the calculation call ends.
         /// </summary>
         private void OnCalculateLoanOperationCompleted(object arg) {
-            // When jd is null, the result and any error are discarded.
-            if ((this.jd != null)) {
+            // When CalculateLoanCompleted is null, the result and any error are discarded.
+            if ((this.CalculateLoanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged.
-                this.jd(this, new CalculateLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CalculateLoanCompleted(this, new CalculateLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,11 +443,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// Completion for SaleLoanAsync is posted through the captured context.
         /// </summary>
         private void OnSaleLoanOperationCompleted(object arg) {
-            // When je is null, the outcome is dropped.
-            if ((this.je != null)) {
+            // When SaleLoanCompleted is null, the outcome is dropped.
+            if ((this.SaleLoanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives the error and cancel state unchanged.
-                this.je(this, new SaleLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaleLoanCompleted(this, new SaleLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,11 +491,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// This runs on the captured context when AuthorizeLoanAsync completes.
         /// </summary>
         private void OnAuthorizeLoanOperationCompleted(object arg) {
-            // When jf is null, the result and any error are discarded.
-            if ((this.jf != null)) {
+            // When AuthorizeLoanCompleted is null, the result and any error are discarded.
+            if ((this.AuthorizeLoanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through and must be checked.
-                this.jf(this, new AuthorizeLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthorizeLoanCompleted(this, new AuthorizeLoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,11 +585,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// Completion for AddOrderAddressAsync is posted through the captured context.
         /// </summary>
         private void OnAddOrderAddressOperationCompleted(object arg) {
-            // When jg is null, the outcome is dropped.
-            if ((this.jg != null)) {
+            // When AddOrderAddressCompleted is null, the outcome is dropped.
+            if ((this.AddOrderAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler should check Error and Cancelled first.
-                this.jg(this, new AddOrderAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddOrderAddressCompleted(this, new AddOrderAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -682,11 +682,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// This runs on the captured context after AddOrderAddress2Async finishes.
         /// </summary>
         private void OnAddOrderAddress2OperationCompleted(object arg) {
-            // When jh is null, the result and any error are lost.
-            if ((this.jh != null)) {
+            // When AddOrderAddress2Completed is null, the result and any error are lost.
+            if ((this.AddOrderAddress2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged.
-                this.jh(this, new AddOrderAddress2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddOrderAddress2Completed(this, new AddOrderAddress2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

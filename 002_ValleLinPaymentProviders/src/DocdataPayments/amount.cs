@@ -1,0 +1,39 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ValleLin.PaymentProviders.DocdataPayments {
+	
+	[Serializable()]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+	[GeneratedCode("svcutil", "4.0.30319.1")]
+	[XmlType(Namespace="http://www.docdatapayments.com/services/paymentservice/1_0/")]
+	public class amount {
+		private currency currencyField;
+
+		private int valueField;
+
+		[XmlAttribute()]
+		public currency currency {
+			get {
+				return this.currencyField;
+			}
+			set {
+				this.currencyField = value;
+			}
+		}
+
+		[XmlText()]
+		public int Value {
+			get {
+				return this.valueField;
+			}
+			set {
+				this.valueField = value;
+			}
+		}
+	}
+}
