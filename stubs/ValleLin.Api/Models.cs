@@ -10,15 +10,17 @@ namespace ValleLin.Api.Models {
         Error
     }
 
-    public class Currency {
+    /// <summary>What a store keeps by id.</summary>
+    public abstract class StoreEntity {
         public long Id { get; set; }
         public long StoreId { get; set; }
+    }
+
+    public class Currency : StoreEntity {
         public string IsoCode { get; set; }
     }
 
-    public class Country {
-        public long Id { get; set; }
-        public long StoreId { get; set; }
+    public class Country : StoreEntity {
         public string RegionCode { get; set; }
     }
 
@@ -27,9 +29,7 @@ namespace ValleLin.Api.Models {
         public string Value { get; set; }
     }
 
-    public class PaymentMethod {
-        public long Id { get; set; }
-        public long StoreId { get; set; }
+    public class PaymentMethod : StoreEntity {
         public IList<PaymentMethodSetting> Settings { get; set; } = new List<PaymentMethodSetting>();
     }
 

@@ -6,46 +6,30 @@ using System.Linq;
 using ValleLin.Api.Models;
 
 namespace ValleLin.Api.Services {
-    public class CurrencyService {
+    /// <summary>A store's entities by id, in memory.</summary>
+    public class StoreEntityService<T> where T : StoreEntity {
+        private readonly ConcurrentDictionary<Tuple<long, long>, T> entities = new ConcurrentDictionary<Tuple<long, long>, T>();
+
+        public void Add(T entity) {
+            entities[Tuple.Create(entity.StoreId, entity.Id)] = entity;
+        }
+
+        public T Get(long storeId, long id) {
+            T entity;
+            return entities.TryGetValue(Tuple.Create(storeId, id), out entity) ? entity : null;
+        }
+    }
+
+    public class CurrencyService : StoreEntityService<Currency> {
         public static readonly CurrencyService Instance = new CurrencyService();
-        private readonly ConcurrentDictionary<Tuple<long, long>, Currency> currencies = new ConcurrentDictionary<Tuple<long, long>, Currency>();
-
-        public void Add(Currency currency) {
-            currencies[Tuple.Create(currency.StoreId, currency.Id)] = currency;
-        }
-
-        public Currency Get(long storeId, long currencyId) {
-            Currency currency;
-            return currencies.TryGetValue(Tuple.Create(storeId, currencyId), out currency) ? currency : null;
-        }
     }
 
-    public class CountryService {
+    public class CountryService : StoreEntityService<Country> {
         public static readonly CountryService Instance = new CountryService();
-        private readonly ConcurrentDictionary<Tuple<long, long>, Country> countries = new ConcurrentDictionary<Tuple<long, long>, Country>();
-
-        public void Add(Country country) {
-            countries[Tuple.Create(country.StoreId, country.Id)] = country;
-        }
-
-        public Country Get(long storeId, long countryId) {
-            Country country;
-            return countries.TryGetValue(Tuple.Create(storeId, countryId), out country) ? country : null;
-        }
     }
 
-    public class PaymentMethodService {
+    public class PaymentMethodService : StoreEntityService<PaymentMethod> {
         public static readonly PaymentMethodService Instance = new PaymentMethodService();
-        private readonly ConcurrentDictionary<Tuple<long, long>, PaymentMethod> paymentMethods = new ConcurrentDictionary<Tuple<long, long>, PaymentMethod>();
-
-        public void Add(PaymentMethod paymentMethod) {
-            paymentMethods[Tuple.Create(paymentMethod.StoreId, paymentMethod.Id)] = paymentMethod;
-        }
-
-        public PaymentMethod Get(long storeId, long paymentMethodId) {
-            PaymentMethod paymentMethod;
-            return paymentMethods.TryGetValue(Tuple.Create(storeId, paymentMethodId), out paymentMethod) ? paymentMethod : null;
-        }
     }
 
     public class OrderService {
