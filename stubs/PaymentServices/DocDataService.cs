@@ -77,7 +77,8 @@ class DocDataService {
     public IResult Menu(HttpContext context) {
         if (!orders.TryGetValue(context.Request.Query["payment_cluster_key"].ToString(), out var order))
             return Results.NotFound("No payment order has this key.");
-        return Results.Text($"Payment menu for order {order.MerchantOrderReference} of {order.Shopper}, bill to {order.BillTo}: {order.Amount / 100m:0.00} {order.Currency}, paid {order.Payments.Sum() / 100m:0.00}.");
+        lock (order.Payments)
+            return Results.Text($"Payment menu for order {order.MerchantOrderReference} of {order.Shopper}, bill to {order.BillTo}: {order.Amount / 100m:0.00} {order.Currency}, paid {order.Payments.Sum() / 100m:0.00}.");
     }
 
     /// <summary>Pays amount (in cents; the open amount when left out) of the order the key names.</summary>
