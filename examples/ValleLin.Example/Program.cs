@@ -29,6 +29,8 @@ namespace ValleLin.Example {
             settings["MerchantPassword"] = args[3];
             settings["DocDataAPI"] = docDataBase + "/ps/services/paymentservice/1_0";
             settings["DocDataMenu"] = docDataBase + "/ps/menu";
+            settings["DocDataAPITest"] = settings["DocDataAPI"];
+            settings["DocDataMenuTest"] = settings["DocDataMenu"];
             settings["ShopBaseUrl"] = "http://localhost/shop";
             PaymentMethodService.Instance.Add(new PaymentMethod { Id = 1, StoreId = 1, Settings = settings.Select(s => new PaymentMethodSetting { Key = s.Key, Value = s.Value }).ToList() });
             var order = new Order { StoreId = 1, CurrencyId = 1, CartNumber = "CART-" + DateTime.Now.Ticks, OrderNumber = "ORDER-1", CustomerId = "CUSTOMER-1" };

@@ -62,12 +62,26 @@ namespace ValleLin.Tests {
             shop.Settings.Remove("Profile");
             Assert.Null(shop.Provider.GenerateHtmlForm(order, "c", "x", "b", "m", shop.Settings));
 
-            // The service refuses the credentials: a form without a redirect, and no key kept.
+            // The service refuses the credentials: no form, and no key kept.
             var refused = new Shop(standIns);
             refused.Settings["MerchantPassword"] = "wrong";
-            var form = refused.Provider.GenerateHtmlForm(order, "c", "x", "b", "m", refused.Settings);
-            Assert.Equal("", form.Action);
+            Assert.Null(refused.Provider.GenerateHtmlForm(order, "c", "x", "b", "m", refused.Settings));
             Assert.Null(order.TransactionInformation.TransactionId);
+        }
+
+        [Fact]
+        public void TestModeChoosesTheTestOrTheProductionUrls() {
+            var shop = new Shop(standIns);
+            var order = shop.AddOrder(Cart());
+            var request = new HttpRequest("", "http://localhost/callback", "cartNumber=" + order.CartNumber);
+            shop.Settings["DocDataAPI"] = standIns.HttpsBase + "/live/ps/services/paymentservice/1_0";
+            shop.Settings["DocDataMenu"] = standIns.HttpsBase + "/live/ps/menu";
+
+            Assert.StartsWith(standIns.HttpsBase + "/ps/menu?", shop.Provider.GenerateHtmlForm(order, "c", "x", "b", "m", shop.Settings).Action);
+            Assert.Equal(PaymentState.PendingExternalSystem, shop.Provider.ProcessCallback(order, request, shop.Settings).PaymentState);
+            shop.Settings["TestMode"] = "0";
+            Assert.Null(shop.Provider.GenerateHtmlForm(order, "c", "x", "b", "m", shop.Settings));
+            Assert.Null(shop.Provider.ProcessCallback(order, request, shop.Settings));
         }
 
         [Theory]

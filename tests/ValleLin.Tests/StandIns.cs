@@ -67,6 +67,8 @@ namespace ValleLin.Tests {
             Settings["MerchantPassword"] = StandIns.MerchantPassword;
             Settings["DocDataAPI"] = standIns.HttpsBase + "/ps/services/paymentservice/1_0";
             Settings["DocDataMenu"] = standIns.HttpsBase + "/ps/menu";
+            Settings["DocDataAPITest"] = Settings["DocDataAPI"];
+            Settings["DocDataMenuTest"] = Settings["DocDataMenu"];
             CurrencyService.Instance.Add(new Currency { Id = 1, StoreId = StoreId, IsoCode = isoCode });
             CountryService.Instance.Add(new Country { Id = 1, StoreId = StoreId, RegionCode = regionCode });
         }

@@ -36,7 +36,10 @@ namespace ValleLin.PaymentProviders.Classic
                 settings["ReturnErrorURL"] = "http://yourfqdn/shop/Some/Page/On/Error/Customer";
                 settings["ReturnPendingURL"] = "http://yourfqdn/shop/Some/Page/On/Pending/Customer";
 
+                // TestMode "1" sends requests to the Test URLs, "0" to the production ones.
+                settings["DocDataAPITest"] = "https://test.docdatapayments.com/ps/services/paymentservice/1_0?wsdl";
                 settings["DocDataAPI"] = "https://secure.docdatapayments.com/ps/services/paymentservice/1_0?wsdl";
+                settings["DocDataMenuTest"] = "https://test.docdatapayments.com/ps/menu";
                 settings["DocDataMenu"] = "https://secure.docdatapayments.com/ps/menu";
                 settings["Profile"] = "Default";
                 // This value is parsed with Convert.ToInt32 when the order is registered, so it
@@ -60,7 +63,7 @@ namespace ValleLin.PaymentProviders.Classic
             try
             {
                 // Every key read while building the create request is checked first, so a missing
-                // one fails here.
+                // one fails here. The Test URLs, read in test mode only, are not checked.
                 settings.MustNotBeNull("settings");
                 settings.MustContainKey("MerchantName", "settings");
                 settings.MustContainKey("MerchantPassword", "settings");
@@ -86,9 +89,8 @@ namespace ValleLin.PaymentProviders.Classic
                 if (response.createSuccess != null)
                 {
                     // Only the success URL carries the order id. The pending and cancelled URLs
-                    // are passed exactly as configured. If creation failed, this branch is skipped
-                    // and redirectUrl stays empty.
-                    redirectUrl = string.Format("{0}?payment_cluster_key={1}&merchant_name={2}&return_url_success={3}&return_url_pending={4}&return_url_canceled={5}", settings["DocDataMenu"], response.createSuccess.key, settings["MerchantName"], string.Format("{0}?orderId={1}", settings["ReturnSuccessURL"], order.Id), settings["ReturnPendingURL"], settings["ReturnCancelledURL"]);
+                    // are passed exactly as configured. If creation failed, this branch is skipped.
+                    redirectUrl = string.Format("{0}?payment_cluster_key={1}&merchant_name={2}&return_url_success={3}&return_url_pending={4}&return_url_canceled={5}", GetUrl(settings, "DocDataMenu"), response.createSuccess.key, settings["MerchantName"], string.Format("{0}?orderId={1}", settings["ReturnSuccessURL"], order.Id), settings["ReturnPendingURL"], settings["ReturnCancelledURL"]);
 
                     // An indexer read: DefaultPM must exist in the settings, and an empty value
                     // adds nothing to the URL.
@@ -107,6 +109,7 @@ namespace ValleLin.PaymentProviders.Classic
                 if (response.createError != null)
                 {
                     LoggingService.Instance.Log(string.Format("CreateError: {0} {1}", response.createError.error.code, response.createError.error.Value));
+                    return null;
                 }
 
                 var form = new PaymentHtmlForm
@@ -125,7 +128,8 @@ namespace ValleLin.PaymentProviders.Classic
                 LoggingService.Instance.Log(ex, "GenerateHtmlForm exception");
             }
 
-            // Any failure above is logged and yields a null form rather than an exception.
+            // Any failure above, a create error included, is logged and yields a null form rather
+            // than an exception.
             return null;
         }
 
@@ -379,9 +383,18 @@ namespace ValleLin.PaymentProviders.Classic
             createRequest.billTo = destinationAddress;
 
             //Create client and submit
-            PaymentServiceSOAPClient client = GetDocDataServiceClient(settings["DocDataAPI"]);
-            createResponse response = client.create(createRequest);
-            return response;
+            PaymentServiceSOAPClient client = GetDocDataServiceClient(GetUrl(settings, "DocDataAPI"));
+            try
+            {
+                createResponse response = client.create(createRequest);
+                client.Close();
+                return response;
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
         }
 
         public statusResponse GetStatusResponse(Order order, IDictionary<string, string> settings)
@@ -402,11 +415,28 @@ namespace ValleLin.PaymentProviders.Classic
             LoggingService.Instance.Log(string.Format("GetStatusResponse: merchant: {0} merchantOrderReference paymentOrderKey: {1}", statusRequest.merchant, statusRequest.paymentOrderKey));
 
             //Create client and submit
-            PaymentServiceSOAPClient client = GetDocDataServiceClient(settings["DocDataAPI"]);
+            PaymentServiceSOAPClient client = GetDocDataServiceClient(GetUrl(settings, "DocDataAPI"));
             // The response is returned as received. ProcessCallback decides the payment state from
             // it.
-            statusResponse response = client.status(statusRequest);
-            return response;
+            try
+            {
+                statusResponse response = client.status(statusRequest);
+                client.Close();
+                return response;
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// The URL setting named key, or its Test twin (key + "Test") when TestMode is "1".
+        /// </summary>
+        private static string GetUrl(IDictionary<string, string> settings, string key)
+        {
+            return settings["TestMode"] == "1" ? settings[key + "Test"] : settings[key];
         }
 
         public override string GetLocalizedSettingsKey(string settingsKey, CultureInfo culture)
