@@ -126,7 +126,6 @@ namespace ValleLin.BaseRestExtensions.code {
 
                                 LogHelper.Info(typeof(DocDataCallback), string.Format("GetPaymentStatus: All amounts captured ({0:0.00})", orderAmount));
                                 //callback fake
-                                result = new CallbackInfo(orderAmount, order.TransactionInformation.TransactionId, PaymentState.Captured);
                                 WebClient wc = new WebClient();
                                 // Requires a "ShopBaseUrl" setting on the payment method; without
                                 // it the indexer throws and the catch below leaves the result
@@ -138,6 +137,7 @@ namespace ValleLin.BaseRestExtensions.code {
                                 // method returns before the shop's callback runs and its outcome
                                 // is never checked here.
                                 wc.DownloadDataAsync(callbackUrl);
+                                result = new CallbackInfo(orderAmount, order.TransactionInformation.TransactionId, PaymentState.Captured);
                             }
                             else {
                                 LogHelper.Info(typeof(DocDataCallback), string.Format("GetPaymentStatus: Order {0} already finalized!", order.OrderNumber));
