@@ -383,18 +383,8 @@ namespace ValleLin.PaymentProviders.Classic
             createRequest.billTo = destinationAddress;
 
             //Create client and submit
-            PaymentServiceSOAPClient client = GetDocDataServiceClient(GetUrl(settings, "DocDataAPI"));
-            try
-            {
-                createResponse response = client.create(createRequest);
-                client.Close();
-                return response;
-            }
-            catch
-            {
-                client.Abort();
-                throw;
-            }
+            createResponse response = Submit(settings, client => client.create(createRequest));
+            return response;
         }
 
         public statusResponse GetStatusResponse(Order order, IDictionary<string, string> settings)
@@ -415,12 +405,22 @@ namespace ValleLin.PaymentProviders.Classic
             LoggingService.Instance.Log(string.Format("GetStatusResponse: merchant: {0} merchantOrderReference paymentOrderKey: {1}", statusRequest.merchant, statusRequest.paymentOrderKey));
 
             //Create client and submit
-            PaymentServiceSOAPClient client = GetDocDataServiceClient(GetUrl(settings, "DocDataAPI"));
             // The response is returned as received. ProcessCallback decides the payment state from
             // it.
+            statusResponse response = Submit(settings, client => client.status(statusRequest));
+            return response;
+        }
+
+        /// <summary>
+        /// Sends one request through a new client for the API URL. The client is closed after the
+        /// reply and aborted after a failure, so no channel is left open.
+        /// </summary>
+        private TResponse Submit<TResponse>(IDictionary<string, string> settings, Func<PaymentServiceSOAPClient, TResponse> call)
+        {
+            PaymentServiceSOAPClient client = GetDocDataServiceClient(GetUrl(settings, "DocDataAPI"));
             try
             {
-                statusResponse response = client.status(statusRequest);
+                TResponse response = call(client);
                 client.Close();
                 return response;
             }
