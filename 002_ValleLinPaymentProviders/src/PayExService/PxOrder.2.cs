@@ -8,107 +8,108 @@ namespace ValleLin.PaymentProviders.PayExService {
     
     public partial class PxOrder : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private AuthorizeGCCompletedEventHandler ji;
+        private AuthorizeGCCompletedEventHandler authorizeGCCompleted;
 
-        private SaleGCCompletedEventHandler jj;
+        private SaleGCCompletedEventHandler saleGCCompleted;
 
-        private GetTransactionDetails2CompletedEventHandler jk;
+        private GetTransactionDetails2CompletedEventHandler getTransactionDetails2Completed;
 
-        private GetTransactionDetailsCompletedEventHandler jl;
+        private GetTransactionDetailsCompletedEventHandler getTransactionDetailsCompleted;
 
-        private TransactionCheck2CompletedEventHandler jm;
+        private TransactionCheck2CompletedEventHandler transactionCheck2Completed;
 
-        private AuthorizeInvoiceCompletedEventHandler jn;
+        private AuthorizeInvoiceCompletedEventHandler authorizeInvoiceCompleted;
 
-        private AuthorizeInvoiceLedgerCompletedEventHandler jo;
+        private AuthorizeInvoiceLedgerCompletedEventHandler authorizeInvoiceLedgerCompleted;
 
-        private PurchaseInvoicePrivateCompletedEventHandler jp;
+        private PurchaseInvoicePrivateCompletedEventHandler purchaseInvoicePrivateCompleted;
 
-        private PurchaseInvoiceCorporateCompletedEventHandler jq;
+        private PurchaseInvoiceCorporateCompletedEventHandler purchaseInvoiceCorporateCompleted;
 
-        private PurchaseFinancingCompletedEventHandler jr;
+        private PurchaseFinancingCompletedEventHandler purchaseFinancingCompleted;
 
         /// <summary>
-        /// Subscriptions are kept in ji rather than in a field-like event, so add and remove go
-        /// straight through. Removing a handler that was never added leaves the list unchanged.
+        /// Subscriptions are kept in authorizeGCCompleted rather than in a field-like event, so add
+        /// and remove go straight through. Removing a handler that was never added leaves the list
+        /// unchanged.
         /// </summary>
         public event AuthorizeGCCompletedEventHandler AuthorizeGCCompleted {
-            add { this.ji += value; }
-            remove { this.ji -= value; }
+            add { this.authorizeGCCompleted += value; }
+            remove { this.authorizeGCCompleted -= value; }
         }
 
         /// <summary>
-        /// Same add and remove pattern as above, stored in jj.
+        /// Same add and remove pattern as above, stored in saleGCCompleted.
         /// </summary>
         public event SaleGCCompletedEventHandler SaleGCCompleted {
-            add { this.jj += value; }
-            remove { this.jj -= value; }
+            add { this.saleGCCompleted += value; }
+            remove { this.saleGCCompleted -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jk. A handler here does not see calls that complete through
-        /// GetTransactionDetailsCompleted.
+        /// Same pattern, stored in getTransactionDetails2Completed. A handler here does not see
+        /// calls that complete through GetTransactionDetailsCompleted.
         /// </summary>
         public event GetTransactionDetails2CompletedEventHandler GetTransactionDetails2Completed {
-            add { this.jk += value; }
-            remove { this.jk -= value; }
+            add { this.getTransactionDetails2Completed += value; }
+            remove { this.getTransactionDetails2Completed -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jl. This is separate from GetTransactionDetails2Completed.
+        /// Same pattern, stored in getTransactionDetailsCompleted. This is separate from GetTransactionDetails2Completed.
         /// </summary>
         public event GetTransactionDetailsCompletedEventHandler GetTransactionDetailsCompleted {
-            add { this.jl += value; }
-            remove { this.jl -= value; }
+            add { this.getTransactionDetailsCompleted += value; }
+            remove { this.getTransactionDetailsCompleted -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jm.
+        /// Same pattern, stored in transactionCheck2Completed.
         /// </summary>
         public event TransactionCheck2CompletedEventHandler TransactionCheck2Completed {
-            add { this.jm += value; }
-            remove { this.jm -= value; }
+            add { this.transactionCheck2Completed += value; }
+            remove { this.transactionCheck2Completed -= value; }
         }
         
         /// <summary>
-        /// Same pattern, stored in jn. Invoice authorization and ledger authorization report
-        /// through different events.
+        /// Same pattern, stored in authorizeInvoiceCompleted. Invoice authorization and ledger
+        /// authorization report through different events.
         /// </summary>
         public event AuthorizeInvoiceCompletedEventHandler AuthorizeInvoiceCompleted {
-            add { this.jn += value; }
-            remove { this.jn -= value; }
+            add { this.authorizeInvoiceCompleted += value; }
+            remove { this.authorizeInvoiceCompleted -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jo.
+        /// Same pattern, stored in authorizeInvoiceLedgerCompleted.
         /// </summary>
         public event AuthorizeInvoiceLedgerCompletedEventHandler AuthorizeInvoiceLedgerCompleted {
-            add { this.jo += value; }
-            remove { this.jo -= value; }
+            add { this.authorizeInvoiceLedgerCompleted += value; }
+            remove { this.authorizeInvoiceLedgerCompleted -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jp. Private and corporate invoice purchases are reported apart.
+        /// Same pattern, stored in purchaseInvoicePrivateCompleted. Private and corporate invoice purchases are reported apart.
         /// </summary>
         public event PurchaseInvoicePrivateCompletedEventHandler PurchaseInvoicePrivateCompleted {
-            add { this.jp += value; }
-            remove { this.jp -= value; }
+            add { this.purchaseInvoicePrivateCompleted += value; }
+            remove { this.purchaseInvoicePrivateCompleted -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jq.
+        /// Same pattern, stored in purchaseInvoiceCorporateCompleted.
         /// </summary>
         public event PurchaseInvoiceCorporateCompletedEventHandler PurchaseInvoiceCorporateCompleted {
-            add { this.jq += value; }
-            remove { this.jq -= value; }
+            add { this.purchaseInvoiceCorporateCompleted += value; }
+            remove { this.purchaseInvoiceCorporateCompleted -= value; }
         }
 
         /// <summary>
-        /// Same pattern, stored in jr.
+        /// Same pattern, stored in purchaseFinancingCompleted.
         /// </summary>
         public event PurchaseFinancingCompletedEventHandler PurchaseFinancingCompleted {
-            add { this.jr += value; }
-            remove { this.jr -= value; }
+            add { this.purchaseFinancingCompleted += value; }
+            remove { this.purchaseFinancingCompleted -= value; }
         }
         
         /// <remarks/>

@@ -739,11 +739,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// Completion for AuthorizeGCAsync is posted through the captured context.
         /// </summary>
         private void OnAuthorizeGCOperationCompleted(object arg) {
-            // When ji is null, the outcome is dropped.
-            if ((this.ji != null)) {
+            // When authorizeGCCompleted is null, the outcome is dropped.
+            if ((this.authorizeGCCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler must check Error and Cancelled before it uses the reply.
-                this.ji(this, new AuthorizeGCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authorizeGCCompleted(this, new AuthorizeGCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -795,11 +795,11 @@ namespace ValleLin.PaymentProviders.PayExService {
         /// This runs on the captured context when SaleGCAsync completes.
         /// </summary>
         private void OnSaleGCOperationCompleted(object arg) {
-            // When jj is null, the result and any error are discarded.
-            if ((this.jj != null)) {
+            // When saleGCCompleted is null, the result and any error are discarded.
+            if ((this.saleGCCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged.
-                this.jj(this, new SaleGCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saleGCCompleted(this, new SaleGCCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -66,9 +66,9 @@ namespace ValleLin.PaymentProviders.PayExService
         /// </summary>
         private void OnGetTransactionDetails2OperationCompleted(object arg)
         {
-            // When jk is null, the results and any Error are dropped without notice, so a failed
-            // call with nothing attached goes unseen.
-            if ((this.jk != null))
+            // When getTransactionDetails2Completed is null, the results and any Error are dropped
+            // without notice, so a failed call with nothing attached goes unseen.
+            if ((this.getTransactionDetails2Completed != null))
             {
                 // InvokeAsync hands its callback an InvokeCompletedEventArgs, so this cast holds
                 // for callbacks created above.
@@ -76,7 +76,7 @@ namespace ValleLin.PaymentProviders.PayExService
                 // Results, Error and Cancelled are forwarded unchanged. A handler should check
                 // Error and Cancelled before reading the result, since a failed or cancelled call
                 // has no usable Results.
-                this.jk(this, new GetTransactionDetails2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransactionDetails2Completed(this, new GetTransactionDetails2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -113,11 +113,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnGetTransactionDetailsOperationCompleted(object arg)
         {
-            // When jl is null, this outcome is dropped, as described for GetTransactionDetails2.
-            if ((this.jl != null))
+            // When getTransactionDetailsCompleted is null, this outcome is dropped, as described for GetTransactionDetails2.
+            if ((this.getTransactionDetailsCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new GetTransactionDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransactionDetailsCompleted(this, new GetTransactionDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -154,11 +154,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnTransactionCheck2OperationCompleted(object arg)
         {
-            // When jm is null, the result and any Error of TransactionCheck2 are dropped.
-            if ((this.jm != null))
+            // When transactionCheck2Completed is null, the result and any Error of TransactionCheck2 are dropped.
+            if ((this.transactionCheck2Completed != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new TransactionCheck2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.transactionCheck2Completed(this, new TransactionCheck2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -237,11 +237,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnAuthorizeInvoiceOperationCompleted(object arg)
         {
-            // When jn is null, the result and any Error of AuthorizeInvoice are dropped.
-            if ((this.jn != null))
+            // When authorizeInvoiceCompleted is null, the result and any Error of AuthorizeInvoice are dropped.
+            if ((this.authorizeInvoiceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new AuthorizeInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authorizeInvoiceCompleted(this, new AuthorizeInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,11 +319,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnAuthorizeInvoiceLedgerOperationCompleted(object arg)
         {
-            // When jo is null, the result and any Error of AuthorizeInvoiceLedger are dropped.
-            if ((this.jo != null))
+            // When authorizeInvoiceLedgerCompleted is null, the result and any Error of AuthorizeInvoiceLedger are dropped.
+            if ((this.authorizeInvoiceLedgerCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jo(this, new AuthorizeInvoiceLedgerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authorizeInvoiceLedgerCompleted(this, new AuthorizeInvoiceLedgerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -398,11 +398,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnPurchaseInvoicePrivateOperationCompleted(object arg)
         {
-            // When jp is null, the result and any Error of PurchaseInvoicePrivate are dropped.
-            if ((this.jp != null))
+            // When purchaseInvoicePrivateCompleted is null, the result and any Error of PurchaseInvoicePrivate are dropped.
+            if ((this.purchaseInvoicePrivateCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new PurchaseInvoicePrivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.purchaseInvoicePrivateCompleted(this, new PurchaseInvoicePrivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -478,11 +478,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnPurchaseInvoiceCorporateOperationCompleted(object arg)
         {
-            // When jq is null, the result and any Error of PurchaseInvoiceCorporate are dropped.
-            if ((this.jq != null))
+            // When purchaseInvoiceCorporateCompleted is null, the result and any Error of PurchaseInvoiceCorporate are dropped.
+            if ((this.purchaseInvoiceCorporateCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jq(this, new PurchaseInvoiceCorporateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.purchaseInvoiceCorporateCompleted(this, new PurchaseInvoiceCorporateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -526,11 +526,11 @@ namespace ValleLin.PaymentProviders.PayExService
 
         private void OnPurchaseFinancingOperationCompleted(object arg)
         {
-            // When jr is null, the result and any Error of PurchaseFinancing are dropped.
-            if ((this.jr != null))
+            // When purchaseFinancingCompleted is null, the result and any Error of PurchaseFinancing are dropped.
+            if ((this.purchaseFinancingCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jr(this, new PurchaseFinancingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.purchaseFinancingCompleted(this, new PurchaseFinancingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
