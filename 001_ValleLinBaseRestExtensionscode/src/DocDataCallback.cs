@@ -63,9 +63,8 @@ namespace ValleLin.BaseRestExtensions.code {
 
             // Only open (not finalized) orders created in the last three months are searched, 500
             // per page.
-            var searchResult = OrderService.Instance.Search(storeId, 1, orderNumber, sortColumn, sortOrder, null, createdFrom, createdTo, finalized, page, 500);
+            Tuple<IEnumerable<Order>, long> orders = OrderService.Instance.Search(storeId, 1, orderNumber, sortColumn, sortOrder, null, createdFrom, createdTo, finalized, page, 500);
 
-            Tuple<IEnumerable<Order>, long> orders = searchResult;
             // Item2 is compared with the page number, so it is treated as the page count; later
             // pages are fetched lazily as the caller enumerates.
             while (page <= orders.Item2) {
@@ -107,7 +106,7 @@ namespace ValleLin.BaseRestExtensions.code {
                 var status = dp.GetStatusResponse(order, settings);
 
 
-                decimal orderAmount = (decimal) order.TotalPrice.WithVat;
+                decimal orderAmount = order.TotalPrice.WithVat;
 
                 if (status.statusSuccess != null) {
                     LogHelper.Info(typeof(DocDataCallback), string.Format("GetPaymentStatus: {0} {1} orderId {2} orderAmount {3:0.00}", status.statusSuccess.success.code, status.statusSuccess.success.Value, order.Id, orderAmount));

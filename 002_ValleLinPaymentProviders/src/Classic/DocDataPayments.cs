@@ -193,7 +193,6 @@ namespace ValleLin.PaymentProviders.Classic
                 order.MustNotBeNull("order");
                 request.MustNotBeNull("request");
                 settings.MustNotBeNull("settings");
-                settings.MustNotBeNull("settings");
                 settings.MustContainKey("MerchantName", "settings");
                 settings.MustContainKey("MerchantPassword", "settings");
                 settings.MustContainKey("DocDataAPI", "settings");
@@ -441,11 +440,9 @@ namespace ValleLin.PaymentProviders.Classic
 
         public override string GetLocalizedSettingsKey(string settingsKey, CultureInfo culture)
         {
-            string key = settingsKey;
-
             // Each known key gets a short HTML hint added to its label. Unknown keys go to the
             // base class.
-            switch (key)
+            switch (settingsKey)
             {
                 case "MerchantName":
                     return settingsKey + "<br/><small>Your DocData Payments Merchant name</small>";
